@@ -1,0 +1,7 @@
+namespace RacksDesktop
+{
+    public class Items
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RacksDesktop
+{
+    public class Status
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RacksDesktop
+{
+    public class TypeRacks
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RacksDesktop
+{
+    public class sysdiagrams
+    {
+        public int diagram_id { get; set; }
+    }
+}
